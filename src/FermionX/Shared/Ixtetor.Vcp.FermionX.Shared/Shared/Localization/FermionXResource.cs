@@ -1,0 +1,9 @@
+using Ixtetor.Vcp.Localization;
+
+namespace Ixtetor.Vcp.FermionX.Shared.Localization;
+
+[LocalizationResourceName("FermionX")]
+public class FermionXResource
+{
+
+}
