@@ -1,0 +1,41 @@
+// Stand-in for the Vcp framework, the host.
+using System;
+using System.Collections.Generic;
+
+namespace Ixtetor.Vcp.Modularity;
+
+public class DependsOnAttribute : Attribute
+{
+    public DependsOnAttribute(params Type[] dependedTypes)
+    {
+    }
+}
+
+public class ServiceConfigurationContext
+{
+    private readonly Dictionary<Type, object> _options = new ();
+
+    public TOptions GetOptions<TOptions>() where TOptions : new()
+    {
+        if (!_options.TryGetValue(typeof(TOptions), out var options))
+        {
+            _options[typeof(TOptions)] = options = new TOptions();
+        }
+
+        return (TOptions)options;
+    }
+}
+
+public abstract class VcpModule
+{
+    public ServiceConfigurationContext ServiceConfigurationContext { get; } = new ();
+
+    public virtual void ConfigureServices(ServiceConfigurationContext context)
+    {
+    }
+
+    protected void Configure<TOptions>(Action<TOptions> configureOptions) where TOptions : new()
+    {
+        configureOptions(ServiceConfigurationContext.GetOptions<TOptions>());
+    }
+}

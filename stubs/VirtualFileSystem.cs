@@ -1,0 +1,23 @@
+// Stand-in for the Vcp framework, the host.
+using System.Collections.Generic;
+using Ixtetor.Vcp.Modularity;
+using Microsoft.Extensions.FileProviders;
+
+namespace Ixtetor.Vcp.VirtualFileSystem;
+
+public class VcpVirtualFileSystemModule : VcpModule
+{
+}
+
+public class VcpVirtualFileSystemOptions
+{
+    public VirtualFileSetList FileSets { get; } = new ();
+}
+
+public class VirtualFileSetList : List<IFileProvider>
+{
+    public void AddEmbedded<T>()
+    {
+        Add(new EmbeddedFileProvider(typeof(T).Assembly));
+    }
+}
