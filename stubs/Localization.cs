@@ -1,4 +1,4 @@
-// Stand-in for the Vcp framework, the host.
+// Stand-in for the Vcp framework.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -27,7 +27,7 @@ public class LocalizationResourceDictionary : Dictionary<Type, LocalizationResou
     public LocalizationResource Add<TResource>(string defaultCultureName)
     {
         var name = typeof(TResource).GetCustomAttribute<LocalizationResourceNameAttribute>().Name;
-        return this[typeof(TResource)] = new LocalizationResource(name, defaultCultureName);
+        return this[typeof(TResource)] = new (name, defaultCultureName);
     }
 }
 

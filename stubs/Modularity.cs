@@ -1,4 +1,4 @@
-// Stand-in for the Vcp framework, the host.
+// Stand-in for the Vcp framework.
 using System;
 using System.Collections.Generic;
 
@@ -11,15 +11,13 @@ public class DependsOnAttribute : Attribute
     }
 }
 
-public class ServiceConfigurationContext
+public class ServiceConfigurationContext : Dictionary<Type, object>
 {
-    private readonly Dictionary<Type, object> _options = new ();
-
     public TOptions GetOptions<TOptions>() where TOptions : new()
     {
-        if (!_options.TryGetValue(typeof(TOptions), out var options))
+        if (!TryGetValue(typeof(TOptions), out var options))
         {
-            _options[typeof(TOptions)] = options = new TOptions();
+            this[typeof(TOptions)] = options = new TOptions();
         }
 
         return (TOptions)options;

@@ -1,4 +1,4 @@
-// Stand-in for the Vcp framework, the host.
+// Stand-in for the Vcp framework.
 using System.Collections.Generic;
 using Ixtetor.Vcp.Modularity;
 using Microsoft.Extensions.FileProviders;
